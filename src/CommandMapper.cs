@@ -1,5 +1,4 @@
 using Brimerel.MIP.Platform.Domain;
-using Brimerel.MIP.Reader.FluoroskanFL.Instrument;
 
 namespace Brimerel.MIP.Reader.FluoroskanFL.Instrument
 {

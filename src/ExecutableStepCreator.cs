@@ -1,5 +1,3 @@
-using Brimerel.MIP.Reader.FluoroskanFL.Instrument;
-
 namespace Brimerel.MIP.Reader.FluoroskanFL.Instrument
 {
     /// <summary>

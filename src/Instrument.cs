@@ -1,7 +1,5 @@
-using System;
 using Brimerel.MIP.Platform.Domain;
 using Brimerel.MIP.Reader.AscentBase.Instrument;
-using Brimerel.MIP.Reader.FluoroskanFL.Instrument;
 
 namespace Brimerel.MIP.Reader.FluoroskanFL.Instrument
 {
